@@ -1,4 +1,6 @@
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using Resources;
 using Xunit;
 
@@ -13,6 +15,14 @@ namespace Resources.Tests {
             Assert.Equal("Todo médico deve possuir um país.\nOperação não concluída.", Resource.msgMedicoPais);
             Assert.Contains("na faixa de 01/01/2027 a 31/01/2027.",
                 string.Format(Resource.msgClienteDataLimiteCredito, "01/01/2027", "31/01/2027"));
+        }
+
+        [Fact]
+        public void EveryTypedPropertyGivesText() {
+            var missing = typeof(Resource).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(string) && string.IsNullOrEmpty((string)p.GetValue(null)))
+                .Select(p => p.Name).ToList();
+            Assert.Empty(missing);
         }
 
         [Fact]
